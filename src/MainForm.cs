@@ -299,8 +299,8 @@ namespace ImageDivider
             // 保存先ファイル名のリストを用意しておく
             List<string> resultFileList = GetResultFilePath(setting);
             // The enumerator must stay in step with the loop below. It advances once per saved
-            // image, and GetResultFilePath makes DivideCount names per source file in the same
-            // order as TargetFiles.
+            // image or skipped name, and GetResultFilePath makes DivideCount names per source
+            // file in the same order as TargetFiles.
             IEnumerator<string> resultFileNameEnumerator = resultFileList.GetEnumerator();
 
             long quality = setting.Quality;
@@ -326,6 +326,13 @@ namespace ImageDivider
                 List<Bitmap> resultImageCollection = this.DoDivide(setting, div, item);
                 if (resultImageCollection == null)
                 {
+                    // The names of a file that is not an image are passed over, so the next file
+                    // keeps its own.
+                    resultFileNameEnumerator.MoveNext();
+                    if (setting.DivideType != DivideType.None)
+                    {
+                        resultFileNameEnumerator.MoveNext();
+                    }
                     continue;
                 }
 
