@@ -204,8 +204,9 @@ namespace ImageDivider.Tests
         }
 
         /// <summary>
-        /// Progress reports run at once on the worker's thread, so the dialog's flag is seen at the
-        /// next file as the user would have it after pressing 中断 during the first.
+        /// Progress reports run at once on the worker's thread (with Windows Forms' own context kept
+        /// from being installed over it), so the dialog's flag, set here while the first file is
+        /// worked on as a press of 中断 would, is seen at the next file.
         /// </summary>
         private sealed class InlineContext : SynchronizationContext
         {
@@ -228,7 +229,7 @@ namespace ImageDivider.Tests
                 {
                     RunWorkerCompletedEventArgs run = h.Drop(h.Image("a.png", 20, 20, Color.Red, Color.Blue), h.Image("b.png", 20, 20, Color.Red, Color.Blue));
 
-                    Assert.True(run.Cancelled, string.Join(",", h.Saved()) + " " + SynchronizationContext.Current);
+                    Assert.True(run.Cancelled);
                     Assert.Equal(new[] { "1.jpg", "2.jpg" }, h.Saved());
                 }
                 finally
