@@ -52,9 +52,7 @@ namespace ImageDivider
 			int firstHeight = mSourceBitmap.Height / 2;
 			Bitmap firstSplit = new Bitmap(mSourceBitmap.Width, firstHeight);
 			Graphics splitGraphics = Graphics.FromImage(firstSplit);
-			// The source rectangle is one row shorter than the destination, so each half is
-			// stretched slightly to fill its bitmap instead of being copied pixel for pixel.
-			Rectangle splitRectangle = new Rectangle(0, 0, mSourceBitmap.Width, firstHeight - 1);
+			Rectangle splitRectangle = new Rectangle(0, 0, mSourceBitmap.Width, firstHeight);
 			Rectangle destRect = new Rectangle(0, 0, mSourceBitmap.Width, firstHeight);
 			// DrawImage uses the default interpolation here, so edge pixels of each half may be
 			// blended.
@@ -66,7 +64,7 @@ namespace ImageDivider
 			int secondHeight = mSourceBitmap.Height - firstHeight;
 			Bitmap secondSplit = new Bitmap(mSourceBitmap.Width, secondHeight);
 			Graphics secondSplitGraphics = Graphics.FromImage(secondSplit);
-			Rectangle secondSplitRect = new Rectangle(0, firstHeight, mSourceBitmap.Width, secondHeight - 1);
+			Rectangle secondSplitRect = new Rectangle(0, firstHeight, mSourceBitmap.Width, secondHeight);
 			Rectangle secondDestRect = new Rectangle(0, 0, mSourceBitmap.Width, secondHeight);
 			secondSplitGraphics.DrawImage(mSourceBitmap, secondDestRect, secondSplitRect, GraphicsUnit.Pixel);
 			secondSplitGraphics.Dispose();
@@ -114,9 +112,7 @@ namespace ImageDivider
 			int firstWidth = mSourceBitmap.Width / 2;
 			Bitmap firstSplit = new Bitmap(firstWidth, mSourceBitmap.Height);
 			Graphics splitGraphics = Graphics.FromImage(firstSplit);
-			// The source rectangle is one column narrower than the destination, which stretches
-			// each half slightly.
-			Rectangle splitRectangle = new Rectangle(0, 0, firstWidth - 1, mSourceBitmap.Height);
+			Rectangle splitRectangle = new Rectangle(0, 0, firstWidth, mSourceBitmap.Height);
 			Rectangle destRect = new Rectangle(0, 0, firstWidth, mSourceBitmap.Height);
 			splitGraphics.DrawImage(mSourceBitmap, destRect, splitRectangle, GraphicsUnit.Pixel);
 			splitGraphics.Dispose();
@@ -124,7 +120,7 @@ namespace ImageDivider
 			int secondWidth = mSourceBitmap.Width - firstWidth;
 			Bitmap secondSplit = new Bitmap(secondWidth, mSourceBitmap.Height);
 			Graphics secondSplitGraphics = Graphics.FromImage(secondSplit);
-			Rectangle secondSplitRect = new Rectangle(firstWidth, 0, secondWidth - 1, mSourceBitmap.Height);
+			Rectangle secondSplitRect = new Rectangle(firstWidth, 0, secondWidth, mSourceBitmap.Height);
 			Rectangle secondDestRect = new Rectangle(0, 0, secondWidth, mSourceBitmap.Height);
 			secondSplitGraphics.DrawImage(mSourceBitmap, secondDestRect, secondSplitRect, GraphicsUnit.Pixel);
 			secondSplitGraphics.Dispose();

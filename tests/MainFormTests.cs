@@ -21,12 +21,15 @@ namespace ImageDivider.Tests
         {
             using (Harness h = new Harness())
             {
-                RunWorkerCompletedEventArgs run = h.Drop(h.Image("a.png", 40, 31, Color.Red, Color.Blue));
+                RunWorkerCompletedEventArgs run = h.Drop(h.Image("a.png", 40, 31, Color.Red, Color.Blue), h.Image("b.png", 40, 2, Color.Red, Color.Blue));
 
-                Assert.Equal(2, run.Result);
-                Assert.Equal(new[] { "1.jpg", "2.jpg" }, h.Saved());
+                Assert.Equal(4, run.Result);
+                Assert.Equal(new[] { "1.jpg", "2.jpg", "3.jpg", "4.jpg" }, h.Saved());
                 h.AssertImage("1.jpg", 40, 15, Color.Red);
                 h.AssertImage("2.jpg", 40, 16, Color.Blue);
+                // Each half is copied whole: a half one row high keeps that row.
+                h.AssertImage("3.jpg", 40, 1, Color.Red);
+                h.AssertImage("4.jpg", 40, 1, Color.Blue);
             }
         }
 
@@ -36,10 +39,12 @@ namespace ImageDivider.Tests
             using (Harness h = new Harness())
             {
                 h.Get<RadioButton>("rbDivVertical").Checked = true;
-                h.Drop(h.Image("a.png", 41, 20, Color.Red, Color.Blue, leftRight: true));
+                h.Drop(h.Image("a.png", 41, 20, Color.Red, Color.Blue, leftRight: true), h.Image("b.png", 2, 20, Color.Red, Color.Blue, leftRight: true));
 
                 h.AssertImage("1.jpg", 21, 20, Color.Blue);
                 h.AssertImage("2.jpg", 20, 20, Color.Red);
+                h.AssertImage("3.jpg", 1, 20, Color.Blue);
+                h.AssertImage("4.jpg", 1, 20, Color.Red);
             }
         }
 
