@@ -378,6 +378,7 @@ namespace ImageDivider
 
                     // 使ってないものをDispose
                     targetImage.Dispose();
+                    converted.Dispose();
                 }
             }
 
@@ -418,11 +419,13 @@ namespace ImageDivider
             {
                 div.Reversed = false;
                 resultImageCollection = div.GetDividedHorizontalImage();
+                targetImage.Dispose();
             }
             else if (setting.DivideType == DivideType.Vertical)
             {
                 div.Reversed = true;
                 resultImageCollection = div.GetDividedVerticalImage();
+                targetImage.Dispose();
             }
             else
             {
