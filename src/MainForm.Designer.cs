@@ -594,7 +594,7 @@ namespace ImageDivider
             // 
             this.bgConvert.WorkerReportsProgress = true;
             this.bgConvert.WorkerSupportsCancellation = true;
-            this.bgConvert.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bbgConvert_DoWork);
+            this.bgConvert.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgConvert_DoWork);
             this.bgConvert.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgConvert_RunWorkerCompleted);
             this.bgConvert.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bgConvert_ProgressChanged);
             // 

@@ -319,7 +319,7 @@ namespace ImageDivider
                 // the image being worked on is always finished first.
                 if (this.bgConvert.CancellationPending)
                 {
-                    // -1 is the cancel signal that bbgConvert_DoWork turns into e.Cancel.
+                    // -1 is the cancel signal that bgConvert_DoWork turns into e.Cancel.
                     return -1;
                 }
 
@@ -863,7 +863,7 @@ namespace ImageDivider
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bbgConvert_DoWork(object sender, DoWorkEventArgs e)
+        private void bgConvert_DoWork(object sender, DoWorkEventArgs e)
         {
             // 変換処理タスク、内部では画像ファイルの数分ループされるので、時間がかかります。
             int count = this.Execute((ConvertSetting)e.Argument);
