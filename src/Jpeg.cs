@@ -22,8 +22,7 @@ namespace ImageDivider
                 }
             }
 
-            EncoderParameter ep = new EncoderParameter(System.Drawing.Imaging
-.Encoder.Quality, quality);
+            EncoderParameter ep = new EncoderParameter(Encoder.Quality, quality);
             EncoderParameters eps = new EncoderParameters(1);
             eps.Param[0] = ep;
 

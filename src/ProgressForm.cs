@@ -47,7 +47,7 @@ namespace ImageDivider
         {
             // Set TotalCount above zero first, and keep count within 0..TotalCount so the bar gets
             // 0..100. The value is truncated, so 1 of 3 shows 33.
-            int percent = (int)(((float)count / (float)totalCount) * 100);
+            int percent = (int)(((float)count / totalCount) * 100);
             lblProgressCount.Text = string.Format("{0}枚中 {1}枚処理 ({2}%)", totalCount, count,percent);
             pbProgress.Value = percent;
 

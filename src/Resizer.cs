@@ -36,8 +36,8 @@ namespace ImageDivider
 			float scaleX = (float)width / sourceBitmap.Width;
 			float scaleY = (float)height / sourceBitmap.Height;
 			//アスペクト比
-			float aspectWidth = sourceBitmap.Width / (float)(sourceBitmap.Width + (float)sourceBitmap.Height);
-			float aspectHeight = sourceBitmap.Height / (float)(sourceBitmap.Width + (float)sourceBitmap.Height);
+			float aspectWidth = sourceBitmap.Width / (float)(sourceBitmap.Width + sourceBitmap.Height);
+			float aspectHeight = sourceBitmap.Height / (float)(sourceBitmap.Width + sourceBitmap.Height);
 			//仕様に基づいて計算
 			bool resizeByHeight = false;
 			// Ties go to the height branch.
@@ -54,13 +54,13 @@ namespace ImageDivider
 			{
 				// The target width is kept and the height is derived from the source ratio, e.g. a
 				// width of 600 with an 800x1200 source gives a height of 900.
-				height = (int)(width * ((float)aspectHeight / aspectWidth));//倍率の数で変更する
+				height = (int)(width * (aspectHeight / aspectWidth));//倍率の数で変更する
 			}
 			else
 			{
 				// The target height is kept and the width follows, e.g. 360 * 1200/800 = 540;
 				// truncation can lose up to one pixel.
-				width = (int)(height * ((float)aspectWidth / aspectHeight));//倍率の数で変更する
+				width = (int)(height * (aspectWidth / aspectHeight));//倍率の数で変更する
 			}
 
 			// A derived size that truncates to zero makes new Bitmap throw.
