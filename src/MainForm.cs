@@ -139,8 +139,7 @@ namespace ImageDivider
                             height = 480;
                         }
 
-                        Size size = new Size(width, height);
-                        cs.Size = size;
+                        cs.Size = new Size(width, height);
                     }
                     else
                     {
@@ -303,8 +302,6 @@ namespace ImageDivider
             // file in the same order as TargetFiles.
             IEnumerator<string> resultFileNameEnumerator = resultFileList.GetEnumerator();
 
-            long quality = setting.Quality;
-
             int num = 0;
             foreach (string item in setting.TargetFiles)
             {
@@ -374,7 +371,7 @@ namespace ImageDivider
 
                     // 結果を保存
                     resultFileNameEnumerator.MoveNext();
-                    Jpeg.Save(converted, quality, resultFileNameEnumerator.Current);
+                    Jpeg.Save(converted, setting.Quality, resultFileNameEnumerator.Current);
 
                     // 使ってないものをDispose
                     targetImage.Dispose();
@@ -466,18 +463,15 @@ namespace ImageDivider
             }
 
             creator.NextCount = setting.StartNumber;
-            int count = setting.ZeroSuffixCount;
             // 0 means no padding. dropPanel_DragDrop stores 0 when the zero-padding box is
             // unchecked.
             if (setting.ZeroSuffixCount != 0)
             {
                 creator.UseZeroSuffix = true;
-                creator.ZeroSuffixCount = count;
+                creator.ZeroSuffixCount = setting.ZeroSuffixCount;
             }
 
-            List<string> stringCollection = creator.CreateList(setting.TargetFiles);
-            
-            return stringCollection;
+            return creator.CreateList(setting.TargetFiles);
         }
 
         /// <summary>
@@ -538,8 +532,7 @@ namespace ImageDivider
             // ClickOnce デプロイメント情報オブジェクトを取得
             Version currentVersion = ApplicationDeployment.CurrentDeployment.CurrentVersion;
 
-            return "" +
-                   currentVersion.Major.ToString() + "." +
+            return currentVersion.Major.ToString() + "." +
                    currentVersion.Minor.ToString() + "." +
                    currentVersion.Build.ToString() + "." +
                    currentVersion.Revision.ToString();
